@@ -6,6 +6,7 @@ public class SAFEWORDS_TO_SAFEDWORD
     {
         __CONST_SAFEWORD_0 = 0;
         __CONST_SAFEDWORD_0 = 0;
+        __CONST_SAFEDWORD_16 = 16;
     }
 
     [__FieldAttribute(FieldType.FIELD_TYPE_WORD, 0, 0, 0, false)]
